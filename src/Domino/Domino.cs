@@ -170,4 +170,46 @@ namespace Domino
 		ENC_IDENTITY_BINARY,
 		ENC_EXTENSION
 	}
+
+	[TypeIdentifier("29131520-2eed-1069-bf5d-00dd011186b7", "Domino.NotesDatabase")]
+	[Guid("29131563-2EED-1069-BF5D-00DD011186B7")]
+	[ComImport]
+	public interface NotesDatabase : IDatabase
+	{
+	}
+
+	[TypeIdentifier("29131520-2eed-1069-bf5d-00dd011186b7", "Domino.NotesDocument")]
+	[Guid("29131567-2EED-1069-BF5D-00DD011186B7")]
+	[ComImport]
+	public interface NotesDocument : IDocument
+	{
+	}
+
+	[TypeIdentifier("29131520-2eed-1069-bf5d-00dd011186b7", "Domino.NotesStream")]
+	[Guid("29131580-2EED-1069-BF5D-00DD011186B7")]
+	[ComImport]
+	public interface NotesStream : INotesStream
+	{
+	}
+
+	[TypeIdentifier]
+	[Guid("2913158A-2EED-1069-BF5D-00DD011186B7")]
+	[ComImport]
+	public interface NotesItem
+	{
+	}
+
+	[TypeIdentifier]
+	[Guid("29131574-2EED-1069-BF5D-00DD011186B7")]
+	[ComImport]
+	public interface NotesRichTextItem
+	{
+	}
+
+	[TypeIdentifier]
+	[Guid("2913157E-2EED-1069-BF5D-00DD011186B7")]
+	[ComImport]
+	public interface NotesMIMEEntity
+	{
+	}
 }
