@@ -19,7 +19,7 @@ namespace LorsaRix.Licensing
 		/// </summary>
 		public static string GetCurrentDirectory()
 		{
-			return PathSlash(AppDomain.CurrentDomain.BaseDirectory.ToString());
+			return PathSlash(AppDomain.CurrentDomain.BaseDirectory);
 		}
 
 		public static string PathSlash(string path)
